@@ -1,0 +1,5 @@
+namespace UnityEngine.Splines.ExtrusionShapes;
+
+public enum ShapeType
+{
+}
