@@ -37,11 +37,11 @@ static const MethodInfo interpolate[INTERPOLATORS] = {
     { "Interpolate", 100664182 },
 };
 
-#define SHAPE(name) { "UnityEngine.Splines.ExtrusionShapes", name }
+#define EXTRUSION_SHAPES(name) { "UnityEngine.Splines.ExtrusionShapes", name }
 #define INTERPOLATOR(i, name) { "UnityEngine.Splines.Interpolators", name, &interpolate[i], 1 }
 /* The shape classes come first: a shape's ShapeType is its index here. */
 static Il2CppClass classes[] = {
-    SHAPE("Tube"), SHAPE("Bar"), SHAPE("Ribbon"), SHAPE("ShapeType"),
+    EXTRUSION_SHAPES("Tube"), EXTRUSION_SHAPES("Bar"), EXTRUSION_SHAPES("Ribbon"), EXTRUSION_SHAPES("ShapeType"),
     { "UnityEngine.Splines.ExtrusionShapes", "ShapeTypeUtility", shape_type_utility, 2 },
     { "UnityEngine.Splines", "SplineFactory", spline_factory, 11 },
     INTERPOLATOR(0, "LerpFloat"), INTERPOLATOR(1, "LerpFloat2"), INTERPOLATOR(2, "LerpFloat3"),
