@@ -27,14 +27,14 @@ public abstract class ShapeTypeUtility : Il2CppSystem.Object
     public static unsafe ShapeType GetShapeType(Il2CppSystem.Object obj)
     {
         // One argument slot, holding the native pointer for obj.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // This is a static call, so the instance argument is IntPtr.Zero.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShapeType_Public_Static_ShapeType_Object_0, IntPtr.Zero, (void**)intPtr, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShapeType_Public_Static_ShapeType_Object_0, IntPtr.Zero, (void**)args, out var exc);
         // A native exception is rethrown here, before the result is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum comes back boxed and is read after unboxing.
-        return *(ShapeType*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(ShapeType*)IL2CPP.il2cpp_object_unbox(result);
     }
     public ShapeTypeUtility(nint pointer) : base(pointer)
     {}
